@@ -1,0 +1,1026 @@
+using System;
+using System.Collections.Generic;
+using System.Web.Services.Protocols;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace SampleClient
+{
+    /// <summary>
+    /// Holds the entry point and the request client. requestSender stores connection details and
+    /// dispatches by label. Each call method builds proxy input from the XML and returns either the
+    /// service answer or error text.
+    /// </summary>
+    class Program
+    {
+        private string _XmlInput;
+        private string _HostName;
+        private string _RootURI;
+        private string _Port;
+        private string _Url;
+
+        /**
+         * Main the entry point
+         */
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // Must run before any window is created, or Windows Forms throws
+            // InvalidOperationException.
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Blocks until Form1 closes.
+            Application.Run(new Form1());
+        }
+
+        public String requestSender(String requestType, String xmlInput, String hostName, String rootURI, String port)
+        {
+            // The call methods take no arguments and read these fields, so the fields must be set
+            // before dispatch. Each call overwrites the previous request's values.
+            _XmlInput = xmlInput;
+            _HostName = hostName;
+            _RootURI = rootURI;
+            _Port = port;
+            _Url = "http://" + _HostName + ":" + _Port + "/" + _RootURI + "/servicerouter?service=urn!com!tellenix_systemes!DNBSORWebServices!DNBSORWebServicesImpl_ws!DNBSORWebServicesImpl";
+            String result = "";
+            // Request types must match these labels exactly, case included. Any other text skips
+            // every call and returns "".
+            if (requestType == "Generate SOI")
+                result = callSOIGeneration();
+            else if (requestType == "Get Job List (Sync)")
+                result = callGetJobList(true);
+            else if (requestType == "Get Job List (Async)")
+                result = callGetJobList(false);
+            else if (requestType == "Get Release Table Status")
+                result = callGetReleaseTable();
+            else if (requestType == "Set Release Table Status")
+                result = callSetReleaseTable();
+            else if (requestType == "Get SOI Generation Status")
+                result = callSOIGenerationStatus();
+            else if (requestType == "Get JobList Result")
+                result = callJobListResult();
+            return result;
+        }
+
+        public String callSOIGeneration()
+        {
+            String result = null;
+
+            // The input is built before the try, so an XmlException from malformed input is not
+            // turned into result text. It escapes to the caller of requestSender. The other call
+            // methods build their input the same way.
+            SOIInput[] inputs = getSOIInput(_XmlInput);
+
+            try
+            {
+                IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
+                instance.Url = _Url;
+                // -1 makes the proxy wait without limit for the reply, so the caller blocks until
+                // the service answers.
+                instance.Timeout = -1;
+                Console.Write("Calling: {0}", instance.Url);
+
+                result = instance.generateSOI(inputs);
+                Console.WriteLine(result);
+            }
+            catch (SoapException soapExc)
+            {
+                // A SOAP fault returns only its message. Other exceptions return their full text
+                // with stack trace and are also written to the console. Every call method handles
+                // errors this way.
+                result = soapExc.Message;
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                result = exc.ToString();
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Sends the same per-INPUT array as generation and joins the statuses it gets back.
+        /// </summary>
+        public String callSOIGenerationStatus()
+        {
+            String result = null;
+            String[] statuses = null;
+            SOIInput[] inputs = getSOIInput(_XmlInput);
+            try
+            {
+                IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
+                instance.Url = _Url;
+                instance.Timeout = -1;
+                Console.Write("Calling: {0}", instance.Url);
+
+                statuses = instance.getSOIGenerationStatus(inputs);
+
+                // Entries are joined with "/", so ["A","B"] gives "A/B". result starts null, and
+                // null plus text in C# yields the text, so no leading separator appears. A null or
+                // empty array returns null.
+                if (statuses != null)
+                    for (int i = 0; i < statuses.Length; i++)
+                    {
+                        if (i > 0)
+                            result += "/";
+                        result += statuses[i];
+                    }
+            }
+            catch (SoapException soapExc)
+            {
+                result = soapExc.Message;
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                result = exc.ToString();
+            }
+            return result;
+        }
+
+        public String callGetJobList(bool isSynchronous)
+        {
+            String result = "";
+            String[] returnedJobListArray = null;
+            JobOIDsInput input = getJobList(_XmlInput);
+
+            try
+            {
+                IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
+                instance.Url = _Url;
+                instance.Timeout = -1;
+                Console.Write("Calling: {0}", instance.Url);
+
+                if (isSynchronous)
+                    returnedJobListArray = instance.getJobList(input, true);
+                else
+                    returnedJobListArray = instance.getJobList(input, false);
+
+                // Only the first entry is returned; a null array returns "".
+                if (returnedJobListArray != null)
+                    result = returnedJobListArray[0];
+            }
+            catch (SoapException soapExc)
+            {
+                result = soapExc.Message;
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                result = exc.ToString();
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Uses the same single-input parsing as the job list request.
+        /// </summary>
+        public String callJobListResult()
+        {
+            String result = "";
+            String[] results = null;
+
+            JobOIDsInput input = getJobList(_XmlInput);
+
+            try
+            {
+                IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
+                instance.Url = _Url;
+                instance.Timeout = -1;
+                Console.Write("Calling: {0}", instance.Url);
+
+                results = instance.getJobListResult(input);
+                // Only the first entry is returned; a null array returns "".
+                if (results != null)
+                    result = results[0];
+            }
+            catch (SoapException soapExc)
+            {
+                result = soapExc.Message;
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                result = exc.ToString();
+            }
+
+            return result;
+        }
+
+        public String callGetReleaseTable()
+        {
+            String result = null;
+
+            ReleaseTableInput input = getReleaseTableStatusInput(_XmlInput);
+
+            try
+            {
+                IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
+                instance.Url = _Url;
+                instance.Timeout = -1;
+                Console.Write("Calling:  {0}", instance.Url);
+
+                result = instance.getReleaseTableStatus(input);
+                Console.WriteLine(result);
+            }
+            catch (SoapException soapExc)
+            {
+                result = soapExc.Message;
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                result = exc.ToString();
+            }
+
+            return result;
+        }
+
+        public String callSetReleaseTable()
+        {
+            String result = null;
+
+            ReleaseTableInput input = setReleaseTableStatusInput(_XmlInput);
+
+            try
+            {
+                IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
+                instance.Url = _Url;
+                instance.Timeout = -1;
+                Console.Write("Calling:  {0}", instance.Url);
+
+                result = instance.setReleaseTableStatus(input);
+                Console.WriteLine(result);
+            }
+            catch (SoapException soapExc)
+            {
+                result = soapExc.Message;
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                result = exc.ToString();
+            }
+
+            return result;
+        }
+
+        #region Get the XML input
+        public SOIInput[] getSOIInput(String xmlInput)
+        {
+            // The number of INPUT elements sets the size of every array; with none, an empty array
+            // is sent. Both parses run before the try, so malformed XML throws an XmlException to
+            // the caller instead of ending the process.
+            int countInput = this.countInput(xmlInput);
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);          
+
+            XmlNodeList xmlNodeList = null;
+
+            SOIInput[] soiInputs = new SOIInput[countInput];
+            DPELoginParam[] dpeLoginParams = new DPELoginParam[countInput];
+            EnoviaLoginParam[] enoviaLoginParams = new EnoviaLoginParam[countInput];
+            FTPLoginParam[] ftpLoginParams = new FTPLoginParam[countInput];
+            E5SOIParam[] soiParams = new E5SOIParam[countInput];
+            E5ProjectFilters[] filters = new E5ProjectFilters[countInput];
+
+            try
+            {
+                // Only SOIInput and E5SOIParam are created here. The login and filter arrays come
+                // back from the helper calls, which create an object for every slot, so no slot is
+                // null even when its tags are absent.
+                for (int i = 0; i < countInput; i++)
+                {
+                    soiInputs[i] = new SOIInput();
+                    soiParams[i] = new E5SOIParam();
+                }
+
+                dpeLoginParams = getDpeLoginParam(xmlInput, countInput);
+                enoviaLoginParams = getEnoviaLoginParam(xmlInput, countInput);
+                ftpLoginParams = getFtpLoginParam(xmlInput, countInput);
+                filters = getFilters(xmlInput, countInput);
+
+                // Project ID
+                xmlNodeList = docInput.GetElementsByTagName("ProjectId");
+                // Tags are matched by document order across the whole document, not by nesting
+                // inside each INPUT element, so the i-th ProjectId fills the i-th input. With two
+                // INPUT elements where only the second has a ProjectId, that value lands in input
+                // 0 and input 1 gets none. Every per-input loop below follows the same rule.
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    soiParams[i].ProjectId = xmlNodeList[i].InnerText;
+                }
+
+                // Request Node ID
+                xmlNodeList = docInput.GetElementsByTagName("RequestNodeId");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    soiParams[i].RequestNodeId = xmlNodeList[i].InnerText;
+                }
+
+                // ManufacturingContext
+                xmlNodeList = docInput.GetElementsByTagName("ManufacturingContext");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    // Only the exact lowercase text "true" or "false" is applied. Any other text,
+                    // such as "True" or "1", leaves the flag as the proxy object set it. The same
+                    // holds for every flag parsed below.
+                    if (booleanString == "true")
+                        soiParams[i].ManufacturingContext = true;
+                    else if (booleanString == "false")
+                        soiParams[i].ManufacturingContext = false;
+                }
+
+                // RequestType
+                xmlNodeList = docInput.GetElementsByTagName("RequestType");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    soiParams[i].RequestType = xmlNodeList[i].InnerText;
+                }
+
+                // TransactionID
+                xmlNodeList = docInput.GetElementsByTagName("TransactionID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    soiParams[i].TransactionID = xmlNodeList[i].InnerText;
+                }
+
+                // MachineName
+                xmlNodeList = docInput.GetElementsByTagName("MachineName");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    soiParams[i].MachineName = (xmlNodeList[i]).InnerText;
+                }
+
+                // PackNGoCATProcessName
+                xmlNodeList = docInput.GetElementsByTagName("PackNGoCATProcessName");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    soiParams[i].PackNGoCATProcessName = (xmlNodeList[i]).InnerText;
+                }
+
+                // GeneratePackNGo
+                xmlNodeList = docInput.GetElementsByTagName("GeneratePackNGo");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].GeneratePackNGo = true;
+                    else if (booleanString == "false")
+                        soiParams[i].GeneratePackNGo = false;
+                }
+
+                // LitePackNGo
+                xmlNodeList = docInput.GetElementsByTagName("LitePackNGo");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].LitePackNGo = true;
+                    else if (booleanString == "false")
+                        soiParams[i].LitePackNGo = false;
+                }
+
+                // ExportJobXML
+                xmlNodeList = docInput.GetElementsByTagName("ExportJobXML");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].ExportJobXML = true;
+                    else if (booleanString == "false")
+                        soiParams[i].ExportJobXML = false;
+                }
+
+                // ExportPrecedenceXML
+                xmlNodeList = docInput.GetElementsByTagName("ExportPrecedenceXML");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].ExportPrecedenceXML = true;
+                    else if (booleanString == "false")
+                        soiParams[i].ExportPrecedenceXML = false;
+                }
+
+                // Export3DXML
+                xmlNodeList = docInput.GetElementsByTagName("Export3DXML");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                   String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].Export3DXML = true;
+                    else if (booleanString == "false")
+                        soiParams[i].Export3DXML = false;
+                }
+
+                // UpdateRelease
+                xmlNodeList = docInput.GetElementsByTagName("UpdateReleaseTable");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].UpdateReleaseTable = true;
+                    else if (booleanString == "false")
+                        soiParams[i].UpdateReleaseTable = false;
+                }
+
+                // ExportImageCapture
+                xmlNodeList = docInput.GetElementsByTagName("ExportImageCapture");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].ExportImageCapture = true;
+                    else if (booleanString == "false")
+                        soiParams[i].ExportImageCapture = false;
+                }
+
+                // Zip
+                xmlNodeList = docInput.GetElementsByTagName("Zip");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                   String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].Zip = true;
+                    else if (booleanString == "false")
+                        soiParams[i].Zip = false;
+                }
+
+                // Ftp
+                xmlNodeList = docInput.GetElementsByTagName("Ftp");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        soiParams[i].Ftp = true;
+                    else if (booleanString == "false")
+                        soiParams[i].Ftp = false;
+                }
+                       
+            }
+            catch (Exception exc)
+            {
+                // Any failure while reading ends the whole process with exit code 1, so neither
+                // the form nor the caller gets a result. One such failure is more tags of one name
+                // than INPUT elements, which indexes past the arrays.
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            // Wiring runs after the try, once every field is read, and relies on all arrays having
+            // countInput entries.
+            for (int i = 0; i < countInput; i++)
+            {
+                soiInputs[i].DPELoginParam = dpeLoginParams[i];                
+                soiInputs[i].EnoviaLoginParam = enoviaLoginParams[i];
+                soiInputs[i].FTPLoginParam = ftpLoginParams[i];
+                soiParams[i].Filters = filters[i];
+                soiInputs[i].SOIParam = soiParams[i];
+            }
+
+            return soiInputs;
+        }
+
+        public JobOIDsInput getJobList(String xmlInput)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            JobOIDsInput jobOIDsInput = new JobOIDsInput();
+            DPELoginParam[] dpeLoginParams = new DPELoginParam[1];
+            dpeLoginParams[0] = new DPELoginParam();
+            E5ProjectFilters[] filters = new E5ProjectFilters[1];
+            filters[0] = new E5ProjectFilters();
+            XmlNodeList xmlNodeList = null;
+
+            try
+            {
+                // With count 1, a second DpeLoginId, DpePassword or filter tag indexes past the
+                // one-slot array and ends the process. The same applies to the other single-input
+                // builders.
+                dpeLoginParams = getDpeLoginParam(xmlInput, 1);
+                filters = getFilters(xmlInput, 1);
+
+                // Project ID
+                xmlNodeList = docInput.GetElementsByTagName("ProjectId");
+                // Only the first tag of each name is read, so later duplicates are ignored. A
+                // missing tag makes the indexer return null. Reading InnerText then throws, which
+                // ends the process through the catch below.
+                jobOIDsInput.ProjectId = xmlNodeList[0].InnerText;
+
+                // ProdID
+                xmlNodeList = docInput.GetElementsByTagName("ProductId");
+                jobOIDsInput.ProductId = xmlNodeList[0].InnerText;
+
+                // Process To Product Relation
+                xmlNodeList = docInput.GetElementsByTagName("ProcToProdRelation");
+                jobOIDsInput.ProcToProdRelation = xmlNodeList[0].InnerText;
+
+                // Machine Name
+                xmlNodeList = docInput.GetElementsByTagName("MachineName");
+                jobOIDsInput.MachineName = xmlNodeList[0].InnerText;
+
+                // Transaction ID
+                xmlNodeList = docInput.GetElementsByTagName("TransactionID");
+                jobOIDsInput.TransactionID = xmlNodeList[0].InnerText;
+
+                XmlNodeList[] xmlNodeListsArray = new XmlNodeList[2];
+
+                //Attribute Name
+                xmlNodeListsArray[0] = docInput.GetElementsByTagName("AttributeName");
+
+                // Attribute Value
+                xmlNodeListsArray[1] = docInput.GetElementsByTagName("AttributeValue");
+
+                // Names and values are paired by position: names A, B with values 1, 2 give {A=1}
+                // and {B=2}. The name count sets the array size, so extra values are ignored and a
+                // missing value throws and ends the process. With no AttributeName tags an empty
+                // array is sent.
+                E5Attribute[] attributes = new E5Attribute[xmlNodeListsArray[0].Count];
+                for (int i = 0; i < xmlNodeListsArray[0].Count; i++)
+                {
+                    attributes[i] = new E5Attribute();
+                    attributes[i].AttributeName = xmlNodeListsArray[0][i].InnerText;
+                    attributes[i].AttributeValue = xmlNodeListsArray[1][i].InnerText;
+                }
+                
+                jobOIDsInput.DPELoginParam = dpeLoginParams[0];
+                jobOIDsInput.E5ProjectFilters = filters[0];
+                jobOIDsInput.E5Attributes = attributes;
+
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return jobOIDsInput;
+        }
+
+        /// <summary>
+        /// Builds the input for setting release-table status. ProjectId, JobId, Effectivity,
+        /// SOIState and MachineName are required, since each is read at index 0.
+        /// </summary>
+        public ReleaseTableInput setReleaseTableStatusInput(String xmlInput)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            ReleaseTableInput relTableInput = new ReleaseTableInput();
+            DPELoginParam[] dpeLoginParams = new DPELoginParam[1];
+            dpeLoginParams[0] = new DPELoginParam();
+            EnoviaLoginParam[] enoviaLoginParams = new EnoviaLoginParam[1];
+            enoviaLoginParams[0] = new EnoviaLoginParam();
+            E5ProjectFilters[] filters = new E5ProjectFilters[1];
+            filters[0] = new E5ProjectFilters();
+            XmlNodeList xmlNodeList = null;
+
+            try
+            {
+                dpeLoginParams = getDpeLoginParam(xmlInput, 1);
+                enoviaLoginParams = getEnoviaLoginParam(xmlInput, 1);
+                filters = getFilters(xmlInput, 1);
+
+                // Project ID
+                xmlNodeList = docInput.GetElementsByTagName("ProjectId");
+                relTableInput.ProjectId = xmlNodeList[0].InnerText;
+
+                // Job ID
+                xmlNodeList = docInput.GetElementsByTagName("JobId");
+                relTableInput.JobId = xmlNodeList[0].InnerText;
+
+                // Effectivity
+                xmlNodeList = docInput.GetElementsByTagName("Effectivity");
+                relTableInput.Effectivity = xmlNodeList[0].InnerText;
+
+                // SOIState
+                xmlNodeList = docInput.GetElementsByTagName("SOIState");
+                relTableInput.SOIState = xmlNodeList[0].InnerText;
+
+                // Machine Name
+                xmlNodeList = docInput.GetElementsByTagName("MachineName");
+                relTableInput.MachineName = xmlNodeList[0].InnerText;
+
+                // PDXML
+                xmlNodeList = docInput.GetElementsByTagName("PDXMLFlag");
+                // If several PDXMLFlag tags appear, the last one holding exact "true" or "false"
+                // wins. With none, the flag keeps its default.
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        relTableInput.PDXMLFlag = true;
+                    else if (booleanString == "false")
+                        relTableInput.PDXMLFlag = false;
+                }
+
+                relTableInput.DPELoginParam = dpeLoginParams[0];
+                relTableInput.EnoviaLoginParam = enoviaLoginParams[0];
+                relTableInput.E5ProjectFilters = filters[0];
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return relTableInput;
+        }
+
+        /// <summary>
+        /// Builds the input for reading release-table status. Besides logins and filters, only
+        /// JobId and MachineName are read; ProjectId, Effectivity, SOIState and PDXMLFlag stay
+        /// unset even when present.
+        /// </summary>
+        public ReleaseTableInput getReleaseTableStatusInput(String xmlInput)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            ReleaseTableInput relTableInput = new ReleaseTableInput();
+            DPELoginParam[] dpeLoginParams = new DPELoginParam[1];
+            dpeLoginParams[0] = new DPELoginParam();
+            EnoviaLoginParam[] enoviaLoginParams = new EnoviaLoginParam[1];
+            enoviaLoginParams[0] = new EnoviaLoginParam();
+            E5ProjectFilters[] filters = new E5ProjectFilters[1];
+            filters[0] = new E5ProjectFilters();
+            XmlNodeList xmlNodeList = null;
+
+            try
+            {
+                dpeLoginParams = getDpeLoginParam(xmlInput, 1);
+                enoviaLoginParams = getEnoviaLoginParam(xmlInput, 1);
+                filters = getFilters(xmlInput, 1);
+
+                // Job ID
+                xmlNodeList = docInput.GetElementsByTagName("JobId");
+                relTableInput.JobId = (xmlNodeList[0]).InnerText;
+
+                // Machine Name
+                xmlNodeList = docInput.GetElementsByTagName("MachineName");
+                relTableInput.MachineName = xmlNodeList[0].InnerText;
+
+                relTableInput.DPELoginParam = dpeLoginParams[0];
+                relTableInput.EnoviaLoginParam = enoviaLoginParams[0];
+                relTableInput.E5ProjectFilters = filters[0];
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return relTableInput;
+        }
+
+        /// <summary>
+        /// Parses the XML again on every call and fills count login objects in tag order. For
+        /// example, count 2 with one DpeLoginId leaves the second object without an id. More tags
+        /// than count ends the process.
+        /// </summary>
+        public DPELoginParam[] getDpeLoginParam(String xmlInput, int count)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            DPELoginParam[] dpeLoginParams = new DPELoginParam[count];
+
+            for (int i = 0; i < count; i++)
+            {
+                dpeLoginParams[i] = new DPELoginParam();
+            }
+
+            XmlNodeList xmlNodeList = null;
+            try
+            {
+                // DpeLoginId
+                xmlNodeList = docInput.GetElementsByTagName("DpeLoginId");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    dpeLoginParams[i].DpeLoginId = (xmlNodeList[i]).InnerText;
+                }
+
+                // DpePassword
+                xmlNodeList = docInput.GetElementsByTagName("DpePassword");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    dpeLoginParams[i].DpePassword = (xmlNodeList[i]).InnerText;
+                }
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return dpeLoginParams;
+        }
+
+        /// <summary>
+        /// Same scheme as getDpeLoginParam for the four Enovia tags.
+        /// </summary>
+        public EnoviaLoginParam[] getEnoviaLoginParam(String xmlInput, int count)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            EnoviaLoginParam[] enoviaLoginParams = new EnoviaLoginParam[count];
+
+            for (int i = 0; i < count; i++)
+            {
+                enoviaLoginParams[i] = new EnoviaLoginParam();
+            }
+
+            XmlNodeList xmlNodeList = null;
+            try
+            {
+                // EnoviaLoginId
+                xmlNodeList = docInput.GetElementsByTagName("EnoviaLoginId");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    enoviaLoginParams[i].EnoviaLoginId = (xmlNodeList[i]).InnerText;
+                }
+
+                // EnoviaPassword
+                xmlNodeList = docInput.GetElementsByTagName("EnoviaPassword");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    enoviaLoginParams[i].EnoviaPassword = (xmlNodeList[i]).InnerText;
+                }
+
+                // EnoviaServer
+                xmlNodeList = docInput.GetElementsByTagName("EnoviaServer");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    enoviaLoginParams[i].EnoviaServer = (xmlNodeList[i]).InnerText;
+                }
+
+                // EnoviaRole
+                xmlNodeList = docInput.GetElementsByTagName("EnoviaRole");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    enoviaLoginParams[i].EnoviaRole = (xmlNodeList[i]).InnerText;
+                }
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return enoviaLoginParams;
+        }
+
+        /// <summary>
+        /// Same scheme as getDpeLoginParam for the four FTP tags.
+        /// </summary>
+        public FTPLoginParam[] getFtpLoginParam(String xmlInput, int count)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            FTPLoginParam[] ftpLoginParams = new FTPLoginParam[count];
+
+            for (int i = 0; i < count; i++)
+            {
+                ftpLoginParams[i] = new FTPLoginParam();
+            }
+
+            XmlNodeList xmlNodeList = null;
+            try
+            {
+                // FTP Server Host
+                xmlNodeList = docInput.GetElementsByTagName("FtpServerHost");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    ftpLoginParams[i].FtpServerHost = (xmlNodeList[i]).InnerText;
+                }
+
+                // FtpServiceLoginID
+                xmlNodeList = docInput.GetElementsByTagName("FtpServiceLoginID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    ftpLoginParams[i].FtpServiceLoginID = (xmlNodeList[i]).InnerText;
+                }
+
+                // FtpServicePassword
+                xmlNodeList = docInput.GetElementsByTagName("FtpServicePassword");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    ftpLoginParams[i].FtpServicePassword = (xmlNodeList[i]).InnerText;
+                }
+
+                // FtpServiceOutputDir
+                xmlNodeList = docInput.GetElementsByTagName("FtpServiceOutputDir");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    ftpLoginParams[i].FtpServiceOutputDir = (xmlNodeList[i]).InnerText;
+                }
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return ftpLoginParams;
+        }
+
+        /// <summary>
+        /// Same positional scheme for every filter tag. ApplyImplicitFilter follows the exact
+        /// "true" or "false" rule.
+        /// </summary>
+        public E5ProjectFilters[] getFilters(String xmlInput, int count)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInput);
+
+            E5ProjectFilters[] e5ProjectFilters = new E5ProjectFilters[count];
+
+            for (int i = 0; i < count; i++)
+            {
+                e5ProjectFilters[i] = new E5ProjectFilters();
+            }
+
+            XmlNodeList xmlNodeList = null;
+            try
+            {
+                // ProcessFilter
+                xmlNodeList = docInput.GetElementsByTagName("ProcessFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProcessFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ProcessFilterCalcModelID
+                xmlNodeList = docInput.GetElementsByTagName("ProcessFilterCalcModelID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProcessFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                }
+
+                // ProductFilter
+                xmlNodeList = docInput.GetElementsByTagName("ProductFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProductFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ProductFilterCalcModelID
+                xmlNodeList = docInput.GetElementsByTagName("ProductFilterCalcModelID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProductFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                }
+
+                // ResourceFilter
+                xmlNodeList = docInput.GetElementsByTagName("ResourceFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ResourceFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ResourceFilterCalcModelID
+                xmlNodeList = docInput.GetElementsByTagName("ResourceFilterCalcModelID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ResourceFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                }
+
+                // StartDateEffectivityFilter
+                xmlNodeList = docInput.GetElementsByTagName("StartDateEffectivityFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].StartDateEffectivityFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // EndDateEffectivityFilter
+                xmlNodeList = docInput.GetElementsByTagName("EndDateEffectivityFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].EndDateEffectivityFilter = (xmlNodeList[i]).InnerText;
+                }         
+
+                // LineNumberFilter
+                xmlNodeList = docInput.GetElementsByTagName("LineNumberFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].LineNumberFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // LabelFilter
+                xmlNodeList = docInput.GetElementsByTagName("LabelFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].LabelFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ActionProxyFilter
+                xmlNodeList = docInput.GetElementsByTagName("ActionProxyFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ActionProxyFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ModStatementFilterID
+                xmlNodeList = docInput.GetElementsByTagName("ModStatementFilterID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ModStatementFilterID = (xmlNodeList[i]).InnerText;
+                }
+
+                // PlanningStateOwnerFilterID
+                xmlNodeList = docInput.GetElementsByTagName("PlanningStateOwnerFilterID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].PlanningStateOwnerFilterID = (xmlNodeList[i]).InnerText;
+                }
+
+                // PlanningStateOtherFilterID
+                xmlNodeList = docInput.GetElementsByTagName("PlanningStateOtherFilterID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].PlanningStateOtherFilterID = (xmlNodeList[i]).InnerText;
+                }
+
+                // ApplyImplicitFilter
+                xmlNodeList = docInput.GetElementsByTagName("ApplyImplicitFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                   String booleanString = xmlNodeList[i].InnerText;
+                    if (booleanString == "true")
+                        e5ProjectFilters[i].ApplyImplicitFilter = true;
+                    else if (booleanString == "false")
+                        e5ProjectFilters[i].ApplyImplicitFilter = false;
+                }
+
+                // ProcessExtendedEffectivityFilter
+                xmlNodeList = docInput.GetElementsByTagName("ProcessExtendedEffectivityFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProcessExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ProcessExtendedEffectivityFilterCalcModelID
+                xmlNodeList = docInput.GetElementsByTagName("ProcessExtendedEffectivityFilterCalcModelID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProcessExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                }
+
+                // ProductExtendedEffectivityFilter
+                xmlNodeList = docInput.GetElementsByTagName("ProductExtendedEffectivityFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProductExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ProductExtendedEffectivityFilterCalcModelID
+                xmlNodeList = docInput.GetElementsByTagName("ProductExtendedEffectivityFilterCalcModelID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ProductExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                }
+
+                // ResourceExtendedEffectivityFilter
+                xmlNodeList = docInput.GetElementsByTagName("ResourceExtendedEffectivityFilter");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ResourceExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                }
+
+                // ResourceExtendedEffectivityFilterCalcModelID
+                xmlNodeList = docInput.GetElementsByTagName("ResourceExtendedEffectivityFilterCalcModelID");
+                for (int i = 0; i < xmlNodeList.Count; i++)
+                {
+                    e5ProjectFilters[i].ResourceExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                }
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+                System.Environment.Exit(1);
+            }
+
+            return e5ProjectFilters;
+        }
+
+        /// <summary>
+        /// Parses the argument as XML text through LoadXml, not as a file path. It counts INPUT
+        /// elements at any depth, and the tag name is case-sensitive.
+        /// </summary>
+        public int countInput(String xmlInputFilepath)
+        {
+            XmlDocument docInput = new XmlDocument();
+            docInput.LoadXml(xmlInputFilepath);
+            XmlNodeList input = docInput.GetElementsByTagName("INPUT");
+            return input.Count;
+        }
+        #endregion
+    }
+}
