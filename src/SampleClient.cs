@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+namespace SampleClient {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -865,4 +866,5 @@
         }
     }
 
+}
 #pragma warning restore 1591

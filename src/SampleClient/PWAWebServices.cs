@@ -531,4 +531,70 @@ namespace SampleClient {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     public delegate void setReleaseTableStatusCompletedEventHandler(object sender, setReleaseTableStatusCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class generateSOICompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal generateSOICompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getJobListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getJobListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getJobListResultCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getJobListResultCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getReleaseTableStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getReleaseTableStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getSOIGenerationStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal getSOIGenerationStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class setReleaseTableStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal setReleaseTableStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }

@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace SampleClient
+{
+    /// <summary>
+    /// The main window. Send passes the chosen request type, the XML input and the connection
+    /// details to requestSender and shows the text it returns.
+    /// </summary>
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void sendButton_Click(object sender, EventArgs e)
+        {
+            resultTextBox.Text = new Program().requestSender(requestTypeComboBox.Text, xmlInputTextBox.Text, hostNameTextBox.Text, rootURITextBox.Text, portTextBox.Text);
+        }
+    }
+}
