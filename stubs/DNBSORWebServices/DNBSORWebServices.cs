@@ -164,8 +164,8 @@ namespace DNBSORWebServices
         {
             String machineName = Field(input, "MachineName");
             String projectId = Field(input, "ProjectId");
-            List<String> jobs = Jobs(machineName, projectId);
-            if (jobs.Count == 0)
+            List<String> jobs;
+            if (!_Jobs.TryGetValue(machineName + "|" + projectId, out jobs))
                 throw new InvalidOperationException("No job is known for project " + projectId + " on " + machineName + ".");
             String jobList = "Jobs of project " + projectId + " on " + machineName + ": " + String.Join(", ", jobs);
             if (isSynchronous)
