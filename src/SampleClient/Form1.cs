@@ -5,7 +5,8 @@ namespace SampleClient
 {
     /// <summary>
     /// The main window. Send passes the chosen request type, the XML input and the connection
-    /// details to requestSender and shows the text it returns.
+    /// details to requestSender and shows the text it returns, or the XmlException that malformed
+    /// XML input gives.
     /// </summary>
     public partial class Form1 : Form
     {
@@ -16,7 +17,14 @@ namespace SampleClient
 
         private void sendButton_Click(object sender, EventArgs e)
         {
-            resultTextBox.Text = new Program().requestSender(requestTypeComboBox.Text, xmlInputTextBox.Text, hostNameTextBox.Text, rootURITextBox.Text, portTextBox.Text);
+            try
+            {
+                resultTextBox.Text = new Program().requestSender(requestTypeComboBox.Text, xmlInputTextBox.Text, hostNameTextBox.Text, rootURITextBox.Text, portTextBox.Text);
+            }
+            catch (System.Xml.XmlException exc)
+            {
+                resultTextBox.Text = exc.ToString();
+            }
         }
     }
 }

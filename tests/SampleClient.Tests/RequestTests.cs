@@ -138,5 +138,19 @@ namespace SampleClient.Tests
                     form.Controls["resultTextBox"].Text);
             }
         }
+
+        [Fact]
+        public void Form1ShowsTheXmlExceptionOfAnEmptyInput()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                ((ComboBox)form.Controls["requestTypeComboBox"]).SelectedItem = "Get Release Table Status";
+                form.Controls["portTextBox"].Text = _Port;
+                ((Button)form.Controls["sendButton"]).PerformClick();
+
+                Assert.StartsWith("System.Xml.XmlException", form.Controls["resultTextBox"].Text);
+            }
+        }
     }
 }
