@@ -5,8 +5,8 @@ namespace SampleClient
 {
     /// <summary>
     /// The main window. Send passes the chosen request type, the XML input and the connection
-    /// details to requestSender and shows the text it returns, or the XmlException that malformed
-    /// XML input gives.
+    /// details to requestSender and shows the text it returns, or the exception that XML input it
+    /// cannot read gives, such as the XmlException of malformed XML.
     /// </summary>
     public partial class Form1 : Form
     {
@@ -21,7 +21,7 @@ namespace SampleClient
             {
                 resultTextBox.Text = new Program().requestSender(requestTypeComboBox.Text, xmlInputTextBox.Text, hostNameTextBox.Text, rootURITextBox.Text, portTextBox.Text);
             }
-            catch (System.Xml.XmlException exc)
+            catch (Exception exc)
             {
                 resultTextBox.Text = exc.ToString();
             }

@@ -66,9 +66,9 @@ namespace SampleClient
         {
             String result = null;
 
-            // The input is built before the try, so an XmlException from malformed input is not
-            // turned into result text. It escapes to the caller of requestSender. The other call
-            // methods build their input the same way.
+            // The input is built before the try, so an exception from building it, such as the
+            // XmlException of malformed input, is not turned into result text. It escapes to the
+            // caller of requestSender. The other call methods build their input the same way.
             SOIInput[] inputs = getSOIInput(_XmlInput);
 
             try
@@ -304,20 +304,19 @@ namespace SampleClient
 
                 // Project ID
                 xmlNodeList = docInput.GetElementsByTagName("ProjectId");
-                // Tags are matched by document order across the whole document, not by nesting
-                // inside each INPUT element, so the i-th ProjectId fills the i-th input. With two
+                // Each tag fills the input whose INPUT element holds it (see inputIndex). With two
                 // INPUT elements where only the second has a ProjectId, that value lands in input
-                // 0 and input 1 gets none. Every per-input loop below follows the same rule.
+                // 1 and input 0 gets none. Every per-input loop below follows the same rule.
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[i].ProjectId = xmlNodeList[i].InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].ProjectId = xmlNodeList[i].InnerText;
                 }
 
                 // Request Node ID
                 xmlNodeList = docInput.GetElementsByTagName("RequestNodeId");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[i].RequestNodeId = xmlNodeList[i].InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].RequestNodeId = xmlNodeList[i].InnerText;
                 }
 
                 // ManufacturingContext
@@ -329,37 +328,37 @@ namespace SampleClient
                     // such as "True" or "1", leaves the flag as the proxy object set it. The same
                     // holds for every flag parsed below.
                     if (booleanString == "true")
-                        soiParams[i].ManufacturingContext = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ManufacturingContext = true;
                     else if (booleanString == "false")
-                        soiParams[i].ManufacturingContext = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ManufacturingContext = false;
                 }
 
                 // RequestType
                 xmlNodeList = docInput.GetElementsByTagName("RequestType");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[i].RequestType = xmlNodeList[i].InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].RequestType = xmlNodeList[i].InnerText;
                 }
 
                 // TransactionID
                 xmlNodeList = docInput.GetElementsByTagName("TransactionID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[i].TransactionID = xmlNodeList[i].InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].TransactionID = xmlNodeList[i].InnerText;
                 }
 
                 // MachineName
                 xmlNodeList = docInput.GetElementsByTagName("MachineName");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[i].MachineName = (xmlNodeList[i]).InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].MachineName = (xmlNodeList[i]).InnerText;
                 }
 
                 // PackNGoCATProcessName
                 xmlNodeList = docInput.GetElementsByTagName("PackNGoCATProcessName");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[i].PackNGoCATProcessName = (xmlNodeList[i]).InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].PackNGoCATProcessName = (xmlNodeList[i]).InnerText;
                 }
 
                 // GeneratePackNGo
@@ -368,9 +367,9 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].GeneratePackNGo = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].GeneratePackNGo = true;
                     else if (booleanString == "false")
-                        soiParams[i].GeneratePackNGo = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].GeneratePackNGo = false;
                 }
 
                 // LitePackNGo
@@ -379,9 +378,9 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].LitePackNGo = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].LitePackNGo = true;
                     else if (booleanString == "false")
-                        soiParams[i].LitePackNGo = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].LitePackNGo = false;
                 }
 
                 // ExportJobXML
@@ -390,9 +389,9 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].ExportJobXML = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ExportJobXML = true;
                     else if (booleanString == "false")
-                        soiParams[i].ExportJobXML = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ExportJobXML = false;
                 }
 
                 // ExportPrecedenceXML
@@ -401,9 +400,9 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].ExportPrecedenceXML = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ExportPrecedenceXML = true;
                     else if (booleanString == "false")
-                        soiParams[i].ExportPrecedenceXML = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ExportPrecedenceXML = false;
                 }
 
                 // Export3DXML
@@ -412,9 +411,9 @@ namespace SampleClient
                 {
                    String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].Export3DXML = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].Export3DXML = true;
                     else if (booleanString == "false")
-                        soiParams[i].Export3DXML = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].Export3DXML = false;
                 }
 
                 // UpdateRelease
@@ -423,9 +422,9 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].UpdateReleaseTable = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].UpdateReleaseTable = true;
                     else if (booleanString == "false")
-                        soiParams[i].UpdateReleaseTable = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].UpdateReleaseTable = false;
                 }
 
                 // ExportImageCapture
@@ -434,9 +433,9 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].ExportImageCapture = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ExportImageCapture = true;
                     else if (booleanString == "false")
-                        soiParams[i].ExportImageCapture = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].ExportImageCapture = false;
                 }
 
                 // Zip
@@ -445,9 +444,9 @@ namespace SampleClient
                 {
                    String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].Zip = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].Zip = true;
                     else if (booleanString == "false")
-                        soiParams[i].Zip = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].Zip = false;
                 }
 
                 // Ftp
@@ -456,19 +455,19 @@ namespace SampleClient
                 {
                     String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        soiParams[i].Ftp = true;
+                        soiParams[inputIndex(xmlNodeList[i], i)].Ftp = true;
                     else if (booleanString == "false")
-                        soiParams[i].Ftp = false;
+                        soiParams[inputIndex(xmlNodeList[i], i)].Ftp = false;
                 }
                        
             }
             catch (Exception exc)
             {
-                // Any failure while reading ends the whole process with exit code 1, so neither
-                // the form nor the caller gets a result. One such failure is more tags of one name
-                // than INPUT elements, which indexes past the arrays.
+                // Any failure while reading is written to the console and thrown on to the caller,
+                // so the form can show it. One such failure is a tag outside every INPUT element
+                // whose place among the tags of its name is past the arrays.
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             // Wiring runs after the try, once every field is read, and relies on all arrays having
@@ -499,17 +498,17 @@ namespace SampleClient
 
             try
             {
-                // With count 1, a second DpeLoginId, DpePassword or filter tag indexes past the
-                // one-slot array and ends the process. The same applies to the other single-input
-                // builders.
+                // With count 1, a second DpeLoginId, DpePassword or filter tag inside the INPUT
+                // element replaces the first; outside it, it indexes past the one-slot array and
+                // throws to the caller. The same applies to the other single-input builders.
                 dpeLoginParams = getDpeLoginParam(xmlInput, 1);
                 filters = getFilters(xmlInput, 1);
 
                 // Project ID
                 xmlNodeList = docInput.GetElementsByTagName("ProjectId");
                 // Only the first tag of each name is read, so later duplicates are ignored. A
-                // missing tag makes the indexer return null. Reading InnerText then throws, which
-                // ends the process through the catch below.
+                // missing tag makes the indexer return null. Reading InnerText then throws, and the
+                // catch below passes the exception on to the caller.
                 jobOIDsInput.ProjectId = xmlNodeList[0].InnerText;
 
                 // ProdID
@@ -538,8 +537,8 @@ namespace SampleClient
 
                 // Names and values are paired by position: names A, B with values 1, 2 give {A=1}
                 // and {B=2}. The name count sets the array size, so extra values are ignored and a
-                // missing value throws and ends the process. With no AttributeName tags an empty
-                // array is sent.
+                // missing value throws to the caller. With no AttributeName tags an empty array is
+                // sent.
                 E5Attribute[] attributes = new E5Attribute[xmlNodeListsArray[0].Count];
                 for (int i = 0; i < xmlNodeListsArray[0].Count; i++)
                 {
@@ -556,7 +555,7 @@ namespace SampleClient
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return jobOIDsInput;
@@ -626,7 +625,7 @@ namespace SampleClient
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return relTableInput;
@@ -672,16 +671,16 @@ namespace SampleClient
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return relTableInput;
         }
 
         /// <summary>
-        /// Parses the XML again on every call and fills count login objects in tag order. For
-        /// example, count 2 with one DpeLoginId leaves the second object without an id. More tags
-        /// than count ends the process.
+        /// Parses the XML again on every call and fills count login objects, each from the tags
+        /// inside its INPUT element. For example, count 2 with one DpeLoginId, in the second INPUT,
+        /// leaves the first object without an id. A tag past count throws to the caller.
         /// </summary>
         public DPELoginParam[] getDpeLoginParam(String xmlInput, int count)
         {
@@ -702,20 +701,20 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("DpeLoginId");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    dpeLoginParams[i].DpeLoginId = (xmlNodeList[i]).InnerText;
+                    dpeLoginParams[inputIndex(xmlNodeList[i], i)].DpeLoginId = (xmlNodeList[i]).InnerText;
                 }
 
                 // DpePassword
                 xmlNodeList = docInput.GetElementsByTagName("DpePassword");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    dpeLoginParams[i].DpePassword = (xmlNodeList[i]).InnerText;
+                    dpeLoginParams[inputIndex(xmlNodeList[i], i)].DpePassword = (xmlNodeList[i]).InnerText;
                 }
             }
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return dpeLoginParams;
@@ -743,34 +742,34 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaLoginId");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[i].EnoviaLoginId = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaLoginId = (xmlNodeList[i]).InnerText;
                 }
 
                 // EnoviaPassword
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaPassword");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[i].EnoviaPassword = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaPassword = (xmlNodeList[i]).InnerText;
                 }
 
                 // EnoviaServer
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaServer");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[i].EnoviaServer = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaServer = (xmlNodeList[i]).InnerText;
                 }
 
                 // EnoviaRole
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaRole");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[i].EnoviaRole = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaRole = (xmlNodeList[i]).InnerText;
                 }
             }
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return enoviaLoginParams;
@@ -798,34 +797,34 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("FtpServerHost");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[i].FtpServerHost = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServerHost = (xmlNodeList[i]).InnerText;
                 }
 
                 // FtpServiceLoginID
                 xmlNodeList = docInput.GetElementsByTagName("FtpServiceLoginID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[i].FtpServiceLoginID = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServiceLoginID = (xmlNodeList[i]).InnerText;
                 }
 
                 // FtpServicePassword
                 xmlNodeList = docInput.GetElementsByTagName("FtpServicePassword");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[i].FtpServicePassword = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServicePassword = (xmlNodeList[i]).InnerText;
                 }
 
                 // FtpServiceOutputDir
                 xmlNodeList = docInput.GetElementsByTagName("FtpServiceOutputDir");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[i].FtpServiceOutputDir = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServiceOutputDir = (xmlNodeList[i]).InnerText;
                 }
             }
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return ftpLoginParams;
@@ -854,98 +853,98 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("ProcessFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProcessFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ProcessFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProcessFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProcessFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessFilterCalcModelID = (xmlNodeList[i]).InnerText;
                 }
 
                 // ProductFilter
                 xmlNodeList = docInput.GetElementsByTagName("ProductFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProductFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ProductFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProductFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProductFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductFilterCalcModelID = (xmlNodeList[i]).InnerText;
                 }
 
                 // ResourceFilter
                 xmlNodeList = docInput.GetElementsByTagName("ResourceFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ResourceFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ResourceFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ResourceFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ResourceFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceFilterCalcModelID = (xmlNodeList[i]).InnerText;
                 }
 
                 // StartDateEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("StartDateEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].StartDateEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].StartDateEffectivityFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // EndDateEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("EndDateEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].EndDateEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].EndDateEffectivityFilter = (xmlNodeList[i]).InnerText;
                 }         
 
                 // LineNumberFilter
                 xmlNodeList = docInput.GetElementsByTagName("LineNumberFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].LineNumberFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].LineNumberFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // LabelFilter
                 xmlNodeList = docInput.GetElementsByTagName("LabelFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].LabelFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].LabelFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ActionProxyFilter
                 xmlNodeList = docInput.GetElementsByTagName("ActionProxyFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ActionProxyFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ActionProxyFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ModStatementFilterID
                 xmlNodeList = docInput.GetElementsByTagName("ModStatementFilterID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ModStatementFilterID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ModStatementFilterID = (xmlNodeList[i]).InnerText;
                 }
 
                 // PlanningStateOwnerFilterID
                 xmlNodeList = docInput.GetElementsByTagName("PlanningStateOwnerFilterID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].PlanningStateOwnerFilterID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].PlanningStateOwnerFilterID = (xmlNodeList[i]).InnerText;
                 }
 
                 // PlanningStateOtherFilterID
                 xmlNodeList = docInput.GetElementsByTagName("PlanningStateOtherFilterID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].PlanningStateOtherFilterID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].PlanningStateOtherFilterID = (xmlNodeList[i]).InnerText;
                 }
 
                 // ApplyImplicitFilter
@@ -954,57 +953,57 @@ namespace SampleClient
                 {
                    String booleanString = xmlNodeList[i].InnerText;
                     if (booleanString == "true")
-                        e5ProjectFilters[i].ApplyImplicitFilter = true;
+                        e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ApplyImplicitFilter = true;
                     else if (booleanString == "false")
-                        e5ProjectFilters[i].ApplyImplicitFilter = false;
+                        e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ApplyImplicitFilter = false;
                 }
 
                 // ProcessExtendedEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("ProcessExtendedEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProcessExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ProcessExtendedEffectivityFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProcessExtendedEffectivityFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProcessExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
                 }
 
                 // ProductExtendedEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("ProductExtendedEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProductExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ProductExtendedEffectivityFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProductExtendedEffectivityFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ProductExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
                 }
 
                 // ResourceExtendedEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("ResourceExtendedEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ResourceExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
                 }
 
                 // ResourceExtendedEffectivityFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ResourceExtendedEffectivityFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[i].ResourceExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
                 }
             }
             catch (Exception exc)
             {
                 Console.WriteLine(exc.ToString());
-                System.Environment.Exit(1);
+                throw;
             }
 
             return e5ProjectFilters;
@@ -1020,6 +1019,25 @@ namespace SampleClient
             docInput.LoadXml(xmlInputFilepath);
             XmlNodeList input = docInput.GetElementsByTagName("INPUT");
             return input.Count;
+        }
+
+        /// <summary>
+        /// Gives the index of the INPUT element that holds the tag, among the INPUT elements that
+        /// countInput counts, so each tag fills the input it stands in. A tag outside every INPUT
+        /// element gets tagIndex, its place among the tags of its name.
+        /// </summary>
+        public int inputIndex(XmlNode tag, int tagIndex)
+        {
+            XmlNodeList inputs = tag.OwnerDocument.GetElementsByTagName("INPUT");
+            for (XmlNode parent = tag.ParentNode; parent != null; parent = parent.ParentNode)
+            {
+                for (int i = 0; i < inputs.Count; i++)
+                {
+                    if (inputs[i] == parent)
+                        return i;
+                }
+            }
+            return tagIndex;
         }
         #endregion
     }

@@ -6,33 +6,25 @@ namespace SampleClient.Tests
 {
     /// <summary>
     /// The rules by which Program turns the XML input into proxy input, checked without a server.
-    /// No case here reaches a path that ends the process.
     /// </summary>
     public class InputBuilderTests
     {
         [Fact]
-        public void GetSOIInputFillsTheIthInputFromTheIthTagOfEachName()
+        public void GetSOIInputFillsEachInputFromTheTagsInsideItsInputElement()
         {
             SOIInput[] inputs = new Program().getSOIInput("<INPUTS>"
-                + "<INPUT><ProjectId>P1</ProjectId><DpeLoginId>d1</DpeLoginId><EnoviaLoginId>e1</EnoviaLoginId>"
-                + "<FtpServerHost>f1</FtpServerHost><ProcessFilter>pf1</ProcessFilter><Zip>true</Zip><Ftp>True</Ftp></INPUT>"
+                + "<INPUT><ProjectId>P1</ProjectId><Zip>true</Zip><Ftp>True</Ftp></INPUT>"
                 + "<INPUT><ProjectId>P2</ProjectId><RequestNodeId>N2</RequestNodeId><DpeLoginId>d2</DpeLoginId><EnoviaLoginId>e2</EnoviaLoginId>"
                 + "<FtpServerHost>f2</FtpServerHost><ProcessFilter>pf2</ProcessFilter><Zip>1</Zip><Ftp>true</Ftp></INPUT>"
                 + "</INPUTS>");
 
             Assert.Equal(2, inputs.Length);
             Assert.Equal(new[] { "P1", "P2" }, new[] { inputs[0].SOIParam.ProjectId, inputs[1].SOIParam.ProjectId });
-            // The only RequestNodeId stands in the second INPUT, yet it is the first of its name.
-            Assert.Equal("N2", inputs[0].SOIParam.RequestNodeId);
-            Assert.Null(inputs[1].SOIParam.RequestNodeId);
-            for (int i = 0; i < 2; i++)
-            {
-                String n = (i + 1).ToString();
-                Assert.Equal("d" + n, inputs[i].DPELoginParam.DpeLoginId);
-                Assert.Equal("e" + n, inputs[i].EnoviaLoginParam.EnoviaLoginId);
-                Assert.Equal("f" + n, inputs[i].FTPLoginParam.FtpServerHost);
-                Assert.Equal("pf" + n, inputs[i].SOIParam.Filters.ProcessFilter);
-            }
+            // Only the second INPUT holds these tags, though each is the first of its name.
+            Assert.Equal("N2 d2 e2 f2 pf2", String.Join(" ", inputs[1].SOIParam.RequestNodeId, inputs[1].DPELoginParam.DpeLoginId,
+                inputs[1].EnoviaLoginParam.EnoviaLoginId, inputs[1].FTPLoginParam.FtpServerHost, inputs[1].SOIParam.Filters.ProcessFilter));
+            Assert.All(new[] { inputs[0].SOIParam.RequestNodeId, inputs[0].DPELoginParam.DpeLoginId, inputs[0].EnoviaLoginParam.EnoviaLoginId,
+                inputs[0].FTPLoginParam.FtpServerHost, inputs[0].SOIParam.Filters.ProcessFilter }, Assert.Null);
             // Only the exact text "true" sets a flag: "True" and "1" leave it false.
             Assert.True(inputs[0].SOIParam.Zip);
             Assert.False(inputs[1].SOIParam.Zip);

@@ -82,6 +82,8 @@ namespace SampleClient.Tests
             send("Generate SOI", "<INPUTS>" + soiInput("PS", "N1") + soiInput("PS", "N2") + "</INPUTS>");
 
             Assert.Equal("Jobs of project PS on M: N1, N2", send("Get Job List (Sync)", jobListInput("PS", "TS")));
+            // A missing required tag reaches the caller instead of ending the program.
+            Assert.Throws<NullReferenceException>(() => send("Get Job List (Sync)", jobListInput("PS", "TS").Replace("<ProductId>Pr</ProductId>", "")));
         }
 
         [Fact]
@@ -140,7 +142,7 @@ namespace SampleClient.Tests
         }
 
         [Fact]
-        public void Form1ShowsTheXmlExceptionOfAnEmptyInput()
+        public void Form1ShowsTheExceptionOfAnInputItCannotRead()
         {
             using (Form1 form = new Form1())
             {
@@ -150,6 +152,13 @@ namespace SampleClient.Tests
                 ((Button)form.Controls["sendButton"]).PerformClick();
 
                 Assert.StartsWith("System.Xml.XmlException", form.Controls["resultTextBox"].Text);
+
+                // A tag with no INPUT element around it has no input to fill.
+                ((ComboBox)form.Controls["requestTypeComboBox"]).SelectedItem = "Generate SOI";
+                form.Controls["xmlInputTextBox"].Text = "<ProjectId>P</ProjectId>";
+                ((Button)form.Controls["sendButton"]).PerformClick();
+
+                Assert.StartsWith("System.IndexOutOfRangeException", form.Controls["resultTextBox"].Text);
             }
         }
     }
