@@ -1010,13 +1010,13 @@ namespace SampleClient
         }
 
         /// <summary>
-        /// Parses the argument as XML text through LoadXml, not as a file path. It counts INPUT
-        /// elements at any depth, and the tag name is case-sensitive.
+        /// Parses the argument as XML text through LoadXml. It counts INPUT elements at any depth,
+        /// and the tag name is case-sensitive.
         /// </summary>
-        public int countInput(String xmlInputFilepath)
+        public int countInput(String xmlInput)
         {
             XmlDocument docInput = new XmlDocument();
-            docInput.LoadXml(xmlInputFilepath);
+            docInput.LoadXml(xmlInput);
             XmlNodeList input = docInput.GetElementsByTagName("INPUT");
             return input.Count;
         }
