@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using System.Xml;
@@ -75,9 +76,9 @@ namespace SampleClient
             {
                 IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
                 instance.Url = _Url;
-                // -1 makes the proxy wait without limit for the reply, so the caller blocks until
-                // the service answers.
-                instance.Timeout = -1;
+                // Timeout.Infinite makes the proxy wait without limit for the reply, so the caller
+                // blocks until the service answers.
+                instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling: {0}", instance.Url);
 
                 result = instance.generateSOI(inputs);
@@ -111,7 +112,7 @@ namespace SampleClient
             {
                 IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
                 instance.Url = _Url;
-                instance.Timeout = -1;
+                instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling: {0}", instance.Url);
 
                 statuses = instance.getSOIGenerationStatus(inputs);
@@ -149,7 +150,7 @@ namespace SampleClient
             {
                 IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
                 instance.Url = _Url;
-                instance.Timeout = -1;
+                instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling: {0}", instance.Url);
 
                 if (isSynchronous)
@@ -188,7 +189,7 @@ namespace SampleClient
             {
                 IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
                 instance.Url = _Url;
-                instance.Timeout = -1;
+                instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling: {0}", instance.Url);
 
                 results = instance.getJobListResult(input);
@@ -219,7 +220,7 @@ namespace SampleClient
             {
                 IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
                 instance.Url = _Url;
-                instance.Timeout = -1;
+                instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling:  {0}", instance.Url);
 
                 result = instance.getReleaseTableStatus(input);
@@ -248,7 +249,7 @@ namespace SampleClient
             {
                 IDNBSORWebServicesBinding instance = new IDNBSORWebServicesBinding();
                 instance.Url = _Url;
-                instance.Timeout = -1;
+                instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling:  {0}", instance.Url);
 
                 result = instance.setReleaseTableStatus(input);
