@@ -352,14 +352,14 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("MachineName");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[inputIndex(xmlNodeList[i], i)].MachineName = (xmlNodeList[i]).InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].MachineName = xmlNodeList[i].InnerText;
                 }
 
                 // PackNGoCATProcessName
                 xmlNodeList = docInput.GetElementsByTagName("PackNGoCATProcessName");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    soiParams[inputIndex(xmlNodeList[i], i)].PackNGoCATProcessName = (xmlNodeList[i]).InnerText;
+                    soiParams[inputIndex(xmlNodeList[i], i)].PackNGoCATProcessName = xmlNodeList[i].InnerText;
                 }
 
                 // GeneratePackNGo
@@ -659,7 +659,7 @@ namespace SampleClient
 
                 // Job ID
                 xmlNodeList = docInput.GetElementsByTagName("JobId");
-                relTableInput.JobId = (xmlNodeList[0]).InnerText;
+                relTableInput.JobId = xmlNodeList[0].InnerText;
 
                 // Machine Name
                 xmlNodeList = docInput.GetElementsByTagName("MachineName");
@@ -702,14 +702,14 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("DpeLoginId");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    dpeLoginParams[inputIndex(xmlNodeList[i], i)].DpeLoginId = (xmlNodeList[i]).InnerText;
+                    dpeLoginParams[inputIndex(xmlNodeList[i], i)].DpeLoginId = xmlNodeList[i].InnerText;
                 }
 
                 // DpePassword
                 xmlNodeList = docInput.GetElementsByTagName("DpePassword");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    dpeLoginParams[inputIndex(xmlNodeList[i], i)].DpePassword = (xmlNodeList[i]).InnerText;
+                    dpeLoginParams[inputIndex(xmlNodeList[i], i)].DpePassword = xmlNodeList[i].InnerText;
                 }
             }
             catch (Exception exc)
@@ -743,28 +743,28 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaLoginId");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaLoginId = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaLoginId = xmlNodeList[i].InnerText;
                 }
 
                 // EnoviaPassword
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaPassword");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaPassword = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaPassword = xmlNodeList[i].InnerText;
                 }
 
                 // EnoviaServer
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaServer");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaServer = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaServer = xmlNodeList[i].InnerText;
                 }
 
                 // EnoviaRole
                 xmlNodeList = docInput.GetElementsByTagName("EnoviaRole");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaRole = (xmlNodeList[i]).InnerText;
+                    enoviaLoginParams[inputIndex(xmlNodeList[i], i)].EnoviaRole = xmlNodeList[i].InnerText;
                 }
             }
             catch (Exception exc)
@@ -798,28 +798,28 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("FtpServerHost");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServerHost = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServerHost = xmlNodeList[i].InnerText;
                 }
 
                 // FtpServiceLoginID
                 xmlNodeList = docInput.GetElementsByTagName("FtpServiceLoginID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServiceLoginID = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServiceLoginID = xmlNodeList[i].InnerText;
                 }
 
                 // FtpServicePassword
                 xmlNodeList = docInput.GetElementsByTagName("FtpServicePassword");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServicePassword = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServicePassword = xmlNodeList[i].InnerText;
                 }
 
                 // FtpServiceOutputDir
                 xmlNodeList = docInput.GetElementsByTagName("FtpServiceOutputDir");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServiceOutputDir = (xmlNodeList[i]).InnerText;
+                    ftpLoginParams[inputIndex(xmlNodeList[i], i)].FtpServiceOutputDir = xmlNodeList[i].InnerText;
                 }
             }
             catch (Exception exc)
@@ -854,98 +854,98 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("ProcessFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ProcessFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProcessFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessFilterCalcModelID = xmlNodeList[i].InnerText;
                 }
 
                 // ProductFilter
                 xmlNodeList = docInput.GetElementsByTagName("ProductFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ProductFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProductFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductFilterCalcModelID = xmlNodeList[i].InnerText;
                 }
 
                 // ResourceFilter
                 xmlNodeList = docInput.GetElementsByTagName("ResourceFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ResourceFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ResourceFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceFilterCalcModelID = xmlNodeList[i].InnerText;
                 }
 
                 // StartDateEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("StartDateEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].StartDateEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].StartDateEffectivityFilter = xmlNodeList[i].InnerText;
                 }
 
                 // EndDateEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("EndDateEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].EndDateEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].EndDateEffectivityFilter = xmlNodeList[i].InnerText;
                 }         
 
                 // LineNumberFilter
                 xmlNodeList = docInput.GetElementsByTagName("LineNumberFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].LineNumberFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].LineNumberFilter = xmlNodeList[i].InnerText;
                 }
 
                 // LabelFilter
                 xmlNodeList = docInput.GetElementsByTagName("LabelFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].LabelFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].LabelFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ActionProxyFilter
                 xmlNodeList = docInput.GetElementsByTagName("ActionProxyFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ActionProxyFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ActionProxyFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ModStatementFilterID
                 xmlNodeList = docInput.GetElementsByTagName("ModStatementFilterID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ModStatementFilterID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ModStatementFilterID = xmlNodeList[i].InnerText;
                 }
 
                 // PlanningStateOwnerFilterID
                 xmlNodeList = docInput.GetElementsByTagName("PlanningStateOwnerFilterID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].PlanningStateOwnerFilterID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].PlanningStateOwnerFilterID = xmlNodeList[i].InnerText;
                 }
 
                 // PlanningStateOtherFilterID
                 xmlNodeList = docInput.GetElementsByTagName("PlanningStateOtherFilterID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].PlanningStateOtherFilterID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].PlanningStateOtherFilterID = xmlNodeList[i].InnerText;
                 }
 
                 // ApplyImplicitFilter
@@ -963,42 +963,42 @@ namespace SampleClient
                 xmlNodeList = docInput.GetElementsByTagName("ProcessExtendedEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessExtendedEffectivityFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ProcessExtendedEffectivityFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProcessExtendedEffectivityFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProcessExtendedEffectivityFilterCalcModelID = xmlNodeList[i].InnerText;
                 }
 
                 // ProductExtendedEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("ProductExtendedEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductExtendedEffectivityFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ProductExtendedEffectivityFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ProductExtendedEffectivityFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ProductExtendedEffectivityFilterCalcModelID = xmlNodeList[i].InnerText;
                 }
 
                 // ResourceExtendedEffectivityFilter
                 xmlNodeList = docInput.GetElementsByTagName("ResourceExtendedEffectivityFilter");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceExtendedEffectivityFilter = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceExtendedEffectivityFilter = xmlNodeList[i].InnerText;
                 }
 
                 // ResourceExtendedEffectivityFilterCalcModelID
                 xmlNodeList = docInput.GetElementsByTagName("ResourceExtendedEffectivityFilterCalcModelID");
                 for (int i = 0; i < xmlNodeList.Count; i++)
                 {
-                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceExtendedEffectivityFilterCalcModelID = (xmlNodeList[i]).InnerText;
+                    e5ProjectFilters[inputIndex(xmlNodeList[i], i)].ResourceExtendedEffectivityFilterCalcModelID = xmlNodeList[i].InnerText;
                 }
             }
             catch (Exception exc)
