@@ -153,10 +153,7 @@ namespace SampleClient
                 instance.Timeout = Timeout.Infinite;
                 Console.Write("Calling: {0}", instance.Url);
 
-                if (isSynchronous)
-                    returnedJobListArray = instance.getJobList(input, true);
-                else
-                    returnedJobListArray = instance.getJobList(input, false);
+                returnedJobListArray = instance.getJobList(input, isSynchronous);
 
                 // Only the first entry is returned; a null array returns "".
                 if (returnedJobListArray != null)
